@@ -1,0 +1,39 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+using UnityEngine.Advertisements;
+public class texxx : MonoBehaviour {
+	public GameObject levelz;
+	public GameObject userinputz;
+	public GameObject nxt1;
+	public GameObject texttt;
+	public GameObject userinputzz;
+	public InputField pname1;
+	// Use this for initialization
+	void Start () {
+		pname1.text = PlayerPrefs.GetString ("name1");
+	}
+
+	// Update is called once per frame
+	void Update () {
+		// Needs two or more characters; nothing here hides nxt1 again, so it stays after deletion.
+		if(pname1.text.Length>1)
+		{
+			nxt1.SetActive (true);
+		}
+		// Saved every frame, so Start restores the latest typed name.
+		PlayerPrefs.SetString ("name1", pname1.text);
+	}
+
+	public void next()
+	{
+		texttt.SetActive (true);
+		userinputzz.SetActive (false);
+	}
+
+	public void back()
+	{
+		levelz.SetActive (true);
+		userinputz.SetActive (false);
+	}
+}
