@@ -378,6 +378,7 @@ public class GUIManager : MonoBehaviour
     }
     public void OnQuit()
     {
+        GameManager.Instance.mainstate = GameManager.MainStates.QUIT;
     }
     public void Yes()
     {

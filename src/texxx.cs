@@ -16,11 +16,8 @@ public class texxx : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update () {
-		// Needs two or more characters; nothing here hides nxt1 again, so it stays after deletion.
-		if(pname1.text.Length>1)
-		{
-			nxt1.SetActive (true);
-		}
+		// Shown exactly while the name has two or more characters.
+		nxt1.SetActive (pname1.text.Length>1);
 		// Saved every frame, so Start restores the latest typed name.
 		PlayerPrefs.SetString ("name1", pname1.text);
 	}
