@@ -90,6 +90,7 @@ public static class GamePlayScene
     public static string Step(string line)
     {
         string[] words = line.Trim().Split(' ');
+        float seconds;
         if (line.StartsWith("type ") || line == "type")
         {
             nameScript.pname1.text = line.Length > 5 ? line.Substring(5) : "";
@@ -98,9 +99,9 @@ public static class GamePlayScene
         {
             PlayerLoop.KeyDown(KeyCode.Escape);
         }
-        else if (words[0] == "wait" && words.Length == 2)
+        else if (words[0] == "wait" && words.Length == 2 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
         {
-            for (int frames = (int)Math.Round(float.Parse(words[1], CultureInfo.InvariantCulture) * 60); frames > 0; frames--)
+            for (int frames = (int)Math.Round(seconds * 60); frames > 0; frames--)
             {
                 PlayerLoop.Frame(1f / 60);
             }

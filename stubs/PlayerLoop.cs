@@ -1,6 +1,7 @@
 // Stand-in for Unity's player loop, driven by the host (example/) one frame at a time: Awake when a script is added,
-// Start before its first Update, Update every frame, then the Invokes and coroutines that are due on game time
-// (scaled by Time.timeScale), and a scene load asked for by Application.LoadLevel at the end of the frame.
+// Start before its first Update, Update every frame, then the Invokes (those of this frame's Updates too) and the
+// coroutines of earlier frames that are due on game time (scaled by Time.timeScale), and at the end of the frame
+// a scene load asked for by Application.LoadLevel.
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.SceneManagement;
@@ -87,7 +88,7 @@ namespace UnityEngine
                     script.Call("Update");
                 }
             }
-            List<Pending> due = pending.FindAll(p => p.frame < frameCount && p.due <= gameTime);
+            List<Pending> due = pending.FindAll(p => p.due <= gameTime && (p.routine == null || p.frame < frameCount));
             pending.RemoveAll(due.Contains);
             foreach (Pending p in due)
             {

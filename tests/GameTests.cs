@@ -227,11 +227,11 @@ public class GameTests
         Assert.Equal(GameManager.MainStates.GAME, State);
         Assert.False(AudioListener.pause);
         Assert.Equal("01:58", Text("timer"));
+        Play("esc", "esc", "wait 1");
+        Assert.True(Shown("gameHUDObj"));
+        Assert.Equal("01:57", Text("timer"));
         Play("esc", "wait 1");
         Assert.True(Shown("pauseObj") && AudioListener.pause);
-        Play("esc", "");
-        Assert.True(Shown("gameHUDObj"));
-        Assert.False(AudioListener.pause);
     }
 
     [Fact]
