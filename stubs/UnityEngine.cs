@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -79,10 +80,8 @@ namespace UnityEngine
 
         internal object Call(string methodName)
         {
-            System.Reflection.MethodInfo method = GetType().GetMethod(methodName,
-                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
-                Type.EmptyTypes);
-            return method == null ? null : method.Invoke(this, System.Reflection.BindingFlags.DoNotWrapExceptions, null, null, null);
+            MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
+            return method == null ? null : method.Invoke(this, BindingFlags.DoNotWrapExceptions, null, null, null);
         }
     }
 
