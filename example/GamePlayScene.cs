@@ -13,7 +13,7 @@ public static class GamePlayScene
     // Long enough for every index the scripts use; arrays that they don't index stay empty.
     static readonly Dictionary<string, int> arrayLengths = new Dictionary<string, int>
     {
-        { "grageCarsArray", 6 }, { "levelsArrayo", 16 }, { "selection", 5 }, { "playlock", 4 },
+        { "grageCarsArray", 5 }, { "levelsArrayo", 16 }, { "selection", 5 }, { "playlock", 4 },
         { "playselection", 6 }, { "allcames", 3 }, { "opponentcars", 2 }, { "s1", 3 },
     };
 

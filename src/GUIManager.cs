@@ -148,7 +148,7 @@ public class GUIManager : MonoBehaviour
             Debug.Log("Levelselected" + PlayerPrefs.GetInt("Selectedlevels"));
             levels = PlayerPrefs.GetInt("Selectedlevels");
             JeepButtonCounter = PlayerPrefs.GetInt("SelectedPlayerCar");
-            grageCarsArray[JeepButtonCounter].SetActive(true);
+            grageCarsArray[JeepButtonCounter - 1].SetActive(true);
             StartLevel();
             PlayerPrefs.SetInt("onrestart1", 0);
         }
@@ -507,9 +507,6 @@ public class GUIManager : MonoBehaviour
 
         }
 
-        PlayerPrefs.SetInt("scorepref", (int)StaticClass.score);
-        ScoreManager.Instance.Bestscore.text = ((int)StaticClass.score).ToString();
-
         PlayerPrefs.SetInt("totalscore", ScoreManager.Instance.totalscore);
         PlayerPrefs.Save();
 
@@ -571,17 +568,17 @@ public class GUIManager : MonoBehaviour
         }
         else if (levels == 12)
         {
-            PlayerPrefs.SetInt("LevelLOcked", 13);
+            PlayerPrefs.SetInt("LevelLOcked", Mathf.Max(PlayerPrefs.GetInt("LevelLOcked", 1), 13));
             PlayerPrefs.SetInt("Completedscore", PlayerPrefs.GetInt("Completedscore") + 1);
         }
         else if (levels == 13)
         {
-            PlayerPrefs.SetInt("LevelLOcked", 14);
+            PlayerPrefs.SetInt("LevelLOcked", Mathf.Max(PlayerPrefs.GetInt("LevelLOcked", 1), 14));
             PlayerPrefs.SetInt("Completedscore", PlayerPrefs.GetInt("Completedscore") + 1);
         }
         else if (levels == 14)
         {
-            PlayerPrefs.SetInt("LevelLOcked", 15);
+            PlayerPrefs.SetInt("LevelLOcked", Mathf.Max(PlayerPrefs.GetInt("LevelLOcked", 1), 15));
             PlayerPrefs.SetInt("Completedscore", PlayerPrefs.GetInt("Completedscore") + 1);
         }
         else if (levels == 15)
@@ -1494,7 +1491,8 @@ public void timechk(){
         else
         {
 
-            grageCarsArray[JeepButtonCounter].SetActive(false);
+            if (JeepButtonCounter < 5)
+                grageCarsArray[JeepButtonCounter].SetActive(false);
             PlayerPrefs.SetInt("SelectedPlayerCar", JeepButtonCounter);// Save value
         }
         if (GameManager.Instance.mainstate == GameManager.MainStates.LEVELS)

@@ -101,6 +101,14 @@ namespace UnityEngine
         public static float deltaTime;
     }
 
+    public static class Mathf
+    {
+        public static int Max(int a, int b)
+        {
+            return Math.Max(a, b);
+        }
+    }
+
     public enum KeyCode
     {
         Escape

@@ -90,10 +90,10 @@ public class GameTests
     [Fact]
     public void OpeningWithARestartStartsTheSavedLevelAndCar()
     {
-        Open(("onrestart1", 1), ("Selectedlevels", 7), ("SelectedPlayerCar", 2));
+        Open(("onrestart1", 1), ("Selectedlevels", 7), ("SelectedPlayerCar", 5));
         Play("wait 5");
         Assert.Equal(GameManager.MainStates.GAME, State);
-        Assert.True(Shown("levelsArrayo[6]") && Shown("selection[1]"));
+        Assert.True(Shown("levelsArrayo[6]") && Shown("selection[4]"));
         Assert.Equal(7, PlayerPrefs.GetInt("Selectedlevels"));
         Assert.Equal(0, PlayerPrefs.GetInt("onrestart1"));
     }
@@ -114,6 +114,9 @@ public class GameTests
         Assert.True(Shown("grageCarsArray[3]"));
         Assert.False(Shown("grageCarsArray[4]"));
         Assert.Equal(4, PlayerPrefs.GetInt("SelectedPlayerCar"));
+        Open(("SelectedPlayerCar", 5));
+        Assert.True(Shown("grageCarsArray[4]") && Shown("previousButton"));
+        Assert.False(Shown("nextButton"));
     }
 
     [Fact]
@@ -249,6 +252,10 @@ public class GameTests
         Assert.Equal("300", Text("Bestscore"));
         Assert.Equal(5, PlayerPrefs.GetInt("LevelLOcked4"));
         Assert.Contains("totalscore=300", File.ReadAllText("PlayerPrefs.txt"));
+        PlayerPrefs.SetInt("scorepref", 600);
+        Play("NextLevelplay", "level5", "wait 5", "levelcomplwtwspeeb", "wait 2");
+        Assert.Equal("600", Text("Bestscore"));
+        Assert.Equal(600, PlayerPrefs.GetInt("scorepref"));
     }
 
     [Fact]
@@ -271,6 +278,8 @@ public class GameTests
         Assert.False(Shown("level13lock"));
         Assert.True(Shown("level14lock"));
         Assert.Equal(1f, Time.timeScale);
+        Play("level14", "wait 5", "levelcomplwtwspeeb", "wait 2", "NextLevelplay", "level12", "wait 5", "levelcomplwtwspeeb", "wait 2", "NextLevelplay");
+        Assert.False(Shown("level14lock") || Shown("level15lock"));
     }
 
     [Fact]
