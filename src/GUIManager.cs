@@ -1359,11 +1359,11 @@ public class GUIManager : MonoBehaviour
 
     IEnumerator loadingoff()
     {
-        int aa = 0;
-        while (aa <= 140)
+        int frames = 0;
+        while (frames <= 140)
         {
             yield return new WaitForSeconds(0f);
-            aa = aa + 1;
+            frames = frames + 1;
         }
 
         Loadingnew.SetActive(false);
