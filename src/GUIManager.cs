@@ -1435,10 +1435,10 @@ public void timechk(){
             level6to10.SetActive(true);
         }
 		if(Starttime>1){
-			starttime.text = string.Empty + Starttime.ToString("00");
+			starttime.text = Starttime.ToString("00");
 			}
 			if(Starttime<1){
-			starttime.text = string.Empty + Starttime.ToString("GO");
+			starttime.text = "GO";
 			}
 			if(Starttime<0){
 			starttime.text=string.Empty;
@@ -1453,7 +1453,7 @@ public void timechk(){
         {
             pannell.SetActive(false);
             time -= Time.deltaTime;
-            timer.text = string.Empty+ScoreManager.Instance.GetTimeString((int)time);
+            timer.text = ScoreManager.Instance.GetTimeString((int)time);
             if (time <= 0)
             {
                 
